@@ -19,10 +19,10 @@ namespace OfficeCommunicator
                 if (string.IsNullOrEmpty(filterText))
                     return true;
 
-                User product = obj as User;
-                if (product == null) return false;
+                User user = obj as User;
+                if (user == null) return false;
 
-                int index = product.Name.IndexOf(filterText, 0,
+                int index = user.Name.IndexOf(filterText, 0,
                     StringComparison.InvariantCultureIgnoreCase);
 
                 return index > -1;
