@@ -35,8 +35,7 @@ namespace OfficeCommunicator
 
             view.GroupDescriptions.Add(groupDescription);
 
-            ICollectionView filteredView = CollectionViewSource.GetDefaultView(lvUsers.ItemsSource);
-            RecordSearch rs = new RecordSearch(filteredView, txtSearch);    // Attach the search box filter to the users list
+            new RecordSearch(view, txtSearch);    // Attach the search box filter to the users list
         }
 
         private void Presence_Click(object sender, RoutedEventArgs e)
